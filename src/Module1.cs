@@ -73,22 +73,22 @@ namespace Read_Me
             string input = Console.ReadLine();
             // The comparison is case-sensitive, so only exactly "END"/"end" and "GO"/"go" match;
             // mixed case such as "Go" falls through to the final branch and just closes.
-            if (Operators.CompareString(input, "END", false) == 0)
+            if (input == "END")
             {
                 ProjectData.EndApp();
             }
-            else if (Operators.CompareString(input, "end", false) == 0)
+            else if (input == "end")
             {
                 ProjectData.EndApp();
             }
-            else if (Operators.CompareString(input, "GO", false) == 0)
+            else if (input == "GO")
             {
                 // Process.Start with a URL hands it to the shell's default handler; the window
                 // closes right after, whether or not the browser opened.
                 Process.Start("http://www.youtube.com/user/lanneno");
                 ProjectData.EndApp();
             }
-            else if (Operators.CompareString(input, "go", false) == 0)
+            else if (input == "go")
             {
                 Process.Start("http://www.youtube.com/user/lanneno");
                 ProjectData.EndApp();
